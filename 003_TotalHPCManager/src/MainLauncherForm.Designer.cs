@@ -385,6 +385,7 @@ namespace TotalHPCManager
             this.PathToProgramTextBox.Name = "PathToProgramTextBox";
             this.PathToProgramTextBox.Size = new System.Drawing.Size(180, 20);
             this.PathToProgramTextBox.TabIndex = 18;
+            this.PathToProgramTextBox.TextChanged += new System.EventHandler(this.PathToProgramTextBox_TextChanged);
             // 
             // label4
             // 
@@ -422,6 +423,7 @@ namespace TotalHPCManager
             this.Name = "MainLauncherForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Запуск расчета на кластере";
+            this.Shown += new System.EventHandler(this.MainLauncherForm_Shown);
             this.AdvancedPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ProccessCountNumericUpDown)).EndInit();

@@ -339,6 +339,20 @@ namespace TotalHPCManager
             PathToModels = PathToModelTextBox.Text;
         }
 
+        private void PathToProgramTextBox_TextChanged(object sender, EventArgs e)
+        {
+            PathToProgram = PathToProgramTextBox.Text;
+        }
+
+        // Автоматический запуск по ключу -s, когда окно уже показано
+        private void MainLauncherForm_Shown(object sender, EventArgs e)
+        {
+            if (AutoStart)
+            {
+                AutoStartButton_Click(sender, e);
+            }
+        }
+
         private void AuthButton_Click(object sender, EventArgs e)
         {
             AuthForm = new AuthQuery();
