@@ -627,7 +627,7 @@ namespace iFrund
         private void CheckFirstChart()
         {
             // переход к 1-му элементу в дереве
-            if (GraphCollection.Children.Count > 1)
+            if (GraphCollection.Children.Count > 0)
             {
                 CheckNode(new GraphIterator { FileIndex = 0, GraphIndex = 0, CurveIndex = 0 });
 
@@ -640,10 +640,10 @@ namespace iFrund
         private void CheckLastChart()
         {
             // переход к последнему элементу в дереве
-            if (GraphCollection.Children.Count > 1)
+            if (GraphCollection.Children.Count > 0)
             {
                 var lastChart = new GraphIterator();
-                lastChart.FileIndex = GraphCollection.Children.Count - 2;
+                lastChart.FileIndex = GraphCollection.Children.Count - 1;
                 // The last graph of the last file.
                 lastChart.GraphIndex = GraphCollection.Children[lastChart.FileIndex].Children.Count - 1;
                 try
