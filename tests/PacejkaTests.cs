@@ -23,7 +23,9 @@ namespace Tests
 
         private static NumericUpDown Numeric(MainForm form, string name) => Ui.Field<NumericUpDown>(form, name);
 
-        private static void Click(MainForm form, string button) => Ui.Field<Button>(form, button).PerformClick();
+        // значения всех полей формы
+        private static decimal[] Fields(MainForm form) =>
+            Ui.Field<GroupBox>(form, "groupBox1").Parent.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<NumericUpDown>()).Select(n => n.Value).ToArray();
 
         // Сетка 2 x 2: скольжение 0 и 1, нагрузки 4 и 6
         private static void SmallGrid(MainForm form)
@@ -60,11 +62,11 @@ namespace Tests
             {
                 var form = Open(file);
                 Ui.Answer(() => DialogResult.Yes);
-                Click(form, "Pacejka89Btn");
+                Ui.Click(form, "Pacejka89Btn");
                 Assert.Equal(20, Numeric(form, "XnNumeric").Value);
                 SmallGrid(form);
                 Ui.Field<ComboBox>(form, "OperationCombo").SelectedIndex = force;
-                Click(form, "StartBtn");
+                Ui.Click(form, "StartBtn");
                 Assert.True(form.IsDisposed);
             });
             CheckTable(file, row1, row2);
@@ -80,18 +82,17 @@ namespace Tests
                 var answer = DialogResult.No;
                 var asked = Ui.Answer(() => answer);
                 Numeric(form, "B2Numeric").Value = 7;
-                var before = Ui.Field<GroupBox>(form, "groupBox1").Parent.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<NumericUpDown>()).Select(n => n.Value).ToList();
-                Click(form, "Pacejka89Btn");
-                Click(form, "Ferrari312Btn");
-                Click(form, "ResetBtn");
+                var before = Fields(form);
+                Ui.Click(form, "Pacejka89Btn");
+                Ui.Click(form, "Ferrari312Btn");
+                Ui.Click(form, "ResetBtn");
                 Assert.Equal(3, asked.Count(t => t.Contains("Текущие параметры будут заменены. Продолжить?")));
-                var after = Ui.Field<GroupBox>(form, "groupBox1").Parent.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<NumericUpDown>()).Select(n => n.Value).ToList();
-                Assert.Equal(before, after);
+                Assert.Equal(before, Fields(form));
 
                 answer = DialogResult.Yes;
-                Click(form, "Ferrari312Btn");
+                Ui.Click(form, "Ferrari312Btn");
                 SmallGrid(form);
-                Click(form, "StartBtn");
+                Ui.Click(form, "StartBtn");
             });
             // Fx: D = 1688·Fz, B = 229/(1.65·1688), E = −10
             CheckTable(file, 931.38, 1397.07);
@@ -105,11 +106,11 @@ namespace Tests
             {
                 var form = Open(file);
                 var asked = Ui.Answer(() => DialogResult.Yes);
-                Click(form, "Pacejka89Btn");
-                Click(form, "ResetBtn");
+                Ui.Click(form, "Pacejka89Btn");
+                Ui.Click(form, "ResetBtn");
                 Assert.All(new[] { "XnNumeric", "YnNumeric", "ShagNumeric", "Fz0Numeric", "A3Numeric", "B2Numeric", "C17Numeric" },
                     n => Assert.Equal(0, Numeric(form, n).Value));
-                Click(form, "StartBtn");
+                Ui.Click(form, "StartBtn");
                 Assert.Contains(asked, t => t.Contains("Возникла ошибка. Проверьте настройки."));
                 Assert.False(form.IsDisposed);
             });

@@ -23,8 +23,6 @@ namespace Tests
             return form;
         }
 
-        private static void Click(Form form, string button) => Ui.Field<Button>(form, button).PerformClick();
-
         private static bool Status(Form form, string state) =>
             Ui.WaitFor(() => Ui.Field<StatusStrip>(form, "JobstatusStrip").Items[0].Text.Contains(state));
 
@@ -36,11 +34,11 @@ namespace Tests
                 List<string> dialogs;
                 var form = Open(out dialogs, 6, "/bin/echo");
                 form.Show();
-                Click(form, "AutoStartButton");
+                Ui.Click(form, "AutoStartButton");
                 Assert.True(Status(form, "Завершена"));
                 var job = Ui.Field<ISchedulerJob>(form, "job");
                 Assert.Equal(new[] { "n2", "n1" }, job.RequestedNodes);
-                Click(form, "MessagesButton");
+                Ui.Click(form, "MessagesButton");
                 Assert.Contains(dialogs, t => t.Contains("-model /tmp/model dir"));
             });
         }
@@ -66,11 +64,11 @@ namespace Tests
                 var form = Open(out dialogs, 17, "/bin/echo");
                 form.Show();
                 Ui.Field<Button>(form, "MessagesButton").Enabled = true;
-                Click(form, "MessagesButton");
+                Ui.Click(form, "MessagesButton");
                 Assert.Contains(dialogs, t => t.Contains("Нет данных для отображения!"));
                 Ui.Field<Button>(form, "MessagesButton").Enabled = false;
 
-                Click(form, "AutoStartButton");
+                Ui.Click(form, "AutoStartButton");
                 Assert.Contains(dialogs, t => t.Contains("Не достаточно процессоров для запуска задачи!"));
                 Assert.False(Ui.Field<Button>(form, "CancelJobButton").Enabled);
                 Assert.True(Status(form, "Конфигурируется"));
@@ -87,9 +85,9 @@ namespace Tests
             {
                 var form = Open(out _, 2, script);
                 form.Show();
-                Click(form, "AutoStartButton");
+                Ui.Click(form, "AutoStartButton");
                 Assert.True(Status(form, "Расчитывается"));
-                Click(form, "CancelJobButton");
+                Ui.Click(form, "CancelJobButton");
                 Assert.True(Status(form, "Отменена"));
             });
         }
