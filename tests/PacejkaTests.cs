@@ -37,7 +37,8 @@ namespace Tests
             Numeric(form, "ShagFzNumeric").Value = 2;
         }
 
-        private static void CheckTable(string file, double row1, double row2)
+        // row1, row2 - значения при скольжении 1; first1, first2 - при скольжении 0
+        private static void CheckTable(string file, double row1, double row2, double first1 = 0, double first2 = 0)
         {
             var lines = File.ReadAllLines(file);
             Assert.Equal(new[] { "2", "2" }, lines.Take(2));
@@ -45,14 +46,14 @@ namespace Tests
             Assert.Equal("4000 6000 ", lines[3]);
             Assert.Equal("1", lines[4]);
             Assert.Equal("2", lines[6]);
-            Assert.Equal(new[] { 0, row1 }, lines[5].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(double.Parse));
-            Assert.Equal(new[] { 0, row2 }, lines[7].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(double.Parse));
+            Assert.Equal(new[] { first1, row1 }, lines[5].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(double.Parse));
+            Assert.Equal(new[] { first2, row2 }, lines[7].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(double.Parse));
         }
 
-        // Fx при Fz = 4: D = 4·(−21.3·4 + 1144) = 4235.2, B ≈ 0.3201, E = −0.006·16 + 0.0056·4 + 0.486;
-        // Y(1) = D·sin(C·atan(B − E·(B − atan B))) = 2048.47
+        // Fx при Fz = 4: D = 4·(−21.3·4 + 1144) = 4235.2, B = (49.6·16 + 226·4)·e^(−0.069·4)/(1.65·D) ≈ 0.1843,
+        // E = −0.006·16 + 0.0056·4 + 0.486; Y(1) = D·sin(C·atan(B − E·(B − atan B))) = 1249.29
         [Theory]
-        [InlineData(0, 2048.47, 3999.49)]
+        [InlineData(0, 1249.29, 2001.65)]
         [InlineData(1, 1003.86, 1072.87)]
         [InlineData(2, -1.87, -0.82)]
         public void Pacejka89_WritesTableOfChosenForce(int force, double row1, double row2)
@@ -92,10 +93,12 @@ namespace Tests
                 answer = DialogResult.Yes;
                 Ui.Click(form, "Ferrari312Btn");
                 SmallGrid(form);
+                Ui.Field<ComboBox>(form, "OperationCombo").SelectedIndex = 1;
                 Ui.Click(form, "StartBtn");
             });
-            // Fx: D = 1688·Fz, B = 229/(1.65·1688), E = −10
-            CheckTable(file, 931.38, 1397.07);
+            // Fy: D = 1688·Fz, B = 4140·sin(2·atan(Fz/6.026))/(1.692·D), E = −0.3589·Fz + 1;
+            // скольжение сдвинуто на Sh = −0.00611·Fz − 0.03224
+            CheckTable(file, 3372.23, 3768, -216.19, -285.21);
         }
 
         [Fact]

@@ -86,10 +86,10 @@ namespace Pacejka
                 // which would make B infinite and the row NaN. The tiny D also keeps that row's
                 // force at about Sv.
                 if (_D[i] == 0) _D[i] = 0.0000000001;
-                // B is stiffness divided by C·D. Example with the Pacejka 89 set at Fz = 4: D =
-                // 4·(−21.3·4+1144) = 4235.2, stiffness = (49.6·16+226·4)·e^0.276 ≈ 2237, B ≈
-                // 2237/(1.65·4235.2) ≈ 0.32.
-                _B[i] = (1 / (_C[i] * _D[i])) * (b3 * _Fz[i] * _Fz[i] + b4 * _Fz[i]) * Math.Pow(Math.E, b5 * _Fz[i]);
+                // B is stiffness divided by C·D; the stiffness decays with load through e^(−b5·Fz).
+                // Example with the Pacejka 89 set at Fz = 4: D = 4·(−21.3·4+1144) = 4235.2,
+                // stiffness = (49.6·16+226·4)·e^−0.276 ≈ 1288, B ≈ 1288/(1.65·4235.2) ≈ 0.18.
+                _B[i] = (1 / (_C[i] * _D[i])) * (b3 * _Fz[i] * _Fz[i] + b4 * _Fz[i]) * Math.Pow(Math.E, -b5 * _Fz[i]);
                 _E[i] = b6 * _Fz[i] * _Fz[i] + b7 * _Fz[i] + b8;
                 _Sh[i] = b9 * _Fz[i] + b10;
                 _Sv[i] = b11 * _Fz[i] + b12;
@@ -114,7 +114,7 @@ namespace Pacejka
                 // not fail. gamma is taken as an absolute value, so camber sign does not change
                 // stiffness.
                 _B[j] = (1 / (_C[j] * _D[j])) * a3 * Math.Sin(a15 * Math.Atan(_Fz[j] / a4)) * (1 - a5 * Math.Abs(gamma));
-                // Sh is filled but unused by FinalizeAll.
+                // Sh shifts the slip in FinalizeAll.
                 _Sh[j] = a8 * gamma + a9 * _Fz[j] + a10;
                 _Sv[j] = (a11 * _Fz[j] + a12) * gamma * _Fz[j] + a13 * _Fz[j] + a14;
             }
@@ -156,12 +156,11 @@ namespace Pacejka
                     // Slip runs from 0 upward in steps of shag, so the grid only holds the
                     // positive half of the curve; x[0] is always 0.
                     _x[i] = shag * i;
-                    // Magic Formula per cell: Y = D·sin(C·atan(Bx − E·(Bx − atan(Bx)))) + Sv. Sh
-                    // is computed by every Calc method but never enters this sum, so changing
-                    // b9/b10, a8–a10 or c11–c13 has no effect on the output. Example: D=1000,
-                    // C=1.65, Bx=0 gives Y=Sv.
+                    // Magic Formula per cell: Y = D·sin(C·atan(Bx − E·(Bx − atan(Bx)))) + Sv, with
+                    // the slip shifted by Sh: x = slip + Sh. Example: D=1000, C=1.65, Bx=0 gives
+                    // Y=Sv.
                     _Yx[j * xn + i] = _D[j] * Math.Sin(_C[j]
-                        * Math.Atan(_B[j] * _x[i] - _E[j] * (_B[j] * _x[i] - Math.Atan(_B[j] * _x[i])))) + _Sv[j];
+                        * Math.Atan(_B[j] * (_x[i] + _Sh[j]) - _E[j] * (_B[j] * (_x[i] + _Sh[j]) - Math.Atan(_B[j] * (_x[i] + _Sh[j]))))) + _Sv[j];
                 }
         }
 
