@@ -56,12 +56,13 @@ namespace Tests
         }
 
         [Fact]
-        public void MessagesBeforeLaunch_AndTooFewCores_SubmitNothing()
+        public void MessagesBeforeLaunch_TooFewCores_AndUnreadableNodeList_SubmitNothing()
         {
             Ui.Run(() =>
             {
                 List<string> dialogs;
-                var form = Open(out dialogs, 17, "/bin/echo");
+                // больше 100 - за пределами стандартного диапазона поля
+                var form = Open(out dialogs, 200, "/bin/echo");
                 form.Show();
                 Ui.Field<Button>(form, "MessagesButton").Enabled = true;
                 Ui.Click(form, "MessagesButton");
@@ -70,6 +71,11 @@ namespace Tests
 
                 Ui.Click(form, "AutoStartButton");
                 Assert.Contains(dialogs, t => t.Contains("Не достаточно процессоров для запуска задачи!"));
+
+                // ошибка при обращении к кластеру показывается пользователю
+                Environment.SetEnvironmentVariable("HPC_NODES", "n1:four:4096");
+                Ui.Click(form, "AutoStartButton");
+                Assert.Contains(dialogs, t => t.StartsWith("Ошибка!"));
                 Assert.False(Ui.Field<Button>(form, "CancelJobButton").Enabled);
                 Assert.True(Status(form, "Конфигурируется"));
             });

@@ -253,6 +253,11 @@ namespace TotalHPCManager
             // ProccessCountNumericUpDown
             // 
             this.ProccessCountNumericUpDown.Location = new System.Drawing.Point(163, 82);
+            this.ProccessCountNumericUpDown.Maximum = new decimal(new int[] {
+            2147483647,
+            0,
+            0,
+            0});
             this.ProccessCountNumericUpDown.Name = "ProccessCountNumericUpDown";
             this.ProccessCountNumericUpDown.Size = new System.Drawing.Size(69, 20);
             this.ProccessCountNumericUpDown.TabIndex = 8;

@@ -69,8 +69,8 @@ namespace TotalHPCManager
             InitializeComponent();
             PathToModelTextBox.Text = PathToModels;
             PathToProgramTextBox.Text = PathToProgram;
-            // The control has the default range of 0 to 100, so a -n value outside that range
-            // makes this assignment throw.
+            // The control's range runs from 0 to the largest int, so any -n that is not negative
+            // fits.
             ProccessCountNumericUpDown.Value = RequiredCores;
             CancelJobButton.Enabled = false;
             UpdateTaskStatusMethod("Конфигурируется");
@@ -160,9 +160,8 @@ namespace TotalHPCManager
             }
             catch (Exception ex)
             {
-                // Connection or submit failures are written only to the console, and the form
-                // shows nothing.
-                Console.WriteLine(ex.Message);
+                // Connection or submit failures are shown to the user; no job is submitted.
+                MessageBox.Show(ex.Message, "Ошибка!");
             }
         }
         private bool CommandLineContains(string key)
@@ -309,11 +308,12 @@ namespace TotalHPCManager
         private void CancelJobButton_Click(object sender, EventArgs e)
         {
             try { 
-                // Before any submit, job is null and the exception is swallowed.
+                // A failed cancel is shown, and the button stays on for another try.
                 scheduler.CancelJob(job.Id, "Отменена пользователем");
                 CancelJobButton.Enabled = false;
-            } catch (Exception)
+            } catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Ошибка!");
             }
         }
 
@@ -373,8 +373,9 @@ namespace TotalHPCManager
                 somePerosses.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
                 somePerosses.Start();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Ошибка!");
             }
         }
 
