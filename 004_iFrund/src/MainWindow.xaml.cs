@@ -43,91 +43,93 @@ namespace iFrund
             // Layout, in order: a file tag, then per curve a shared range block, titles, axis
             // names, a curve tag, label, scale type, point count, curve range, step and samples,
             // then a separator or the final terminator.
-            FileStream fStream = new FileStream(sFileName, FileMode.Create);
-            BinaryWriter bWriter = new BinaryWriter(fStream);
+            // The writer and the stream are closed even when a curve fails to export.
+            using (FileStream fStream = new FileStream(sFileName, FileMode.Create))
+            using (BinaryWriter bWriter = new BinaryWriter(fStream))
+            {
 
-            byte[] vs = new byte[100];
-            // BinaryWriter.Write(char[]) writes the characters with no length prefix, unlike
-            // Write(string), so these tags go out as raw bytes.
-            bWriter.Write("K\u0001%".ToCharArray());
-            bWriter.Write("\u0001\u0001".ToCharArray());
-            // The export follows the order ActiveCurves returns, and which[i] and curves[i] always
-            // refer to the same curve.
-            var which = ActiveCurves().ToArray();
-            var curves = new Curve[which.Length];
-            for (int i = 0; i < which.Length; i++) {
-                curves[i] = GetCurve(which[i]);
-            }
-            // The loop variable is iii because i is taken by the inner sample loop.
-            for (int iii = 0; iii < curves.Length; iii++) {
-                // для каждой кривой
-                bWriter.Write((int)2);
-                bWriter.Write((int)1);
-                // These four values span all exported curves, not only the current one, so every
-                // curve record repeats the same overall box. Min and Max throw on a curve with no
-                // points.
-                bWriter.Write((float)curves.Min(d => d.Points.Min(a => a.X)));
-                bWriter.Write((float)curves.Max(d => d.Points.Max(a => a.X)));
-                bWriter.Write((float)curves.Min(d => d.Points.Min(a => a.Y)));
-                bWriter.Write((float)curves.Max(d => d.Points.Max(a => a.Y)));
-                try {
-                    bWriter.Write(TextCodec.Encode(("\u0001Р" + ChartData[which[iii].FileIndex].Series[which[iii].GraphIndex].Title.PadRight(80)).ToCharArray(0, 82)));
+                byte[] vs = new byte[100];
+                // BinaryWriter.Write(char[]) writes the characters with no length prefix, unlike
+                // Write(string), so these tags go out as raw bytes.
+                bWriter.Write("K\u0001%".ToCharArray());
+                bWriter.Write("\u0001\u0001".ToCharArray());
+                // The export follows the order ActiveCurves returns, and which[i] and curves[i] always
+                // refer to the same curve.
+                var which = ActiveCurves().ToArray();
+                var curves = new Curve[which.Length];
+                for (int i = 0; i < which.Length; i++) {
+                    curves[i] = GetCurve(which[i]);
                 }
-                catch {
-                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetTitle(which).PadRight(80)).ToCharArray(0, 82)));
-                }
-                // An 82-character blank field keeps the fixed record layout.
-                bWriter.Write(TextCodec.Encode((" ".PadRight(82)).ToCharArray()));
-                // Axis names get the same 2-character prefix and are padded to 32, so each field
-                // is exactly 34 characters.
-                bWriter.Write(TextCodec.Encode(("\u0001Р" + GetXAxis(which[iii]).PadRight(32)).ToCharArray(0, 34)));
-                bWriter.Write(TextCodec.Encode(("\u0001Р" + GetYAxis(which[iii]).PadRight(32)).ToCharArray(0, 34)));
+                // The loop variable is iii because i is taken by the inner sample loop.
+                for (int iii = 0; iii < curves.Length; iii++) {
+                    // для каждой кривой
+                    bWriter.Write((int)2);
+                    bWriter.Write((int)1);
+                    // These four values span all exported curves, not only the current one, so every
+                    // curve record repeats the same overall box. Min and Max throw on a curve with no
+                    // points.
+                    bWriter.Write((float)curves.Min(d => d.Points.Min(a => a.X)));
+                    bWriter.Write((float)curves.Max(d => d.Points.Max(a => a.X)));
+                    bWriter.Write((float)curves.Min(d => d.Points.Min(a => a.Y)));
+                    bWriter.Write((float)curves.Max(d => d.Points.Max(a => a.Y)));
+                    try {
+                        bWriter.Write(TextCodec.Encode(("\u0001Р" + ChartData[which[iii].FileIndex].Series[which[iii].GraphIndex].Title.PadRight(80)).ToCharArray(0, 82)));
+                    }
+                    catch {
+                        bWriter.Write(TextCodec.Encode(("\u0001Р" + GetTitle(which).PadRight(80)).ToCharArray(0, 82)));
+                    }
+                    // An 82-character blank field keeps the fixed record layout.
+                    bWriter.Write(TextCodec.Encode((" ".PadRight(82)).ToCharArray()));
+                    // Axis names get the same 2-character prefix and are padded to 32, so each field
+                    // is exactly 34 characters.
+                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetXAxis(which[iii]).PadRight(32)).ToCharArray(0, 34)));
+                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetYAxis(which[iii]).PadRight(32)).ToCharArray(0, 34)));
 
-                Curve c = curves[iii];
-                bWriter.Write("K\u0001@".ToCharArray());
-                // Here the prefix comes first and the padding is applied afterwards, so the label
-                // field is 82 characters including the prefix.
-                bWriter.Write(TextCodec.Encode(("Р\u0001" + c.Label).PadRight(82).ToCharArray(0, 82)));
-                bWriter.Write(" \u0001".ToCharArray());
-                // The scale type decides the sample layout below: linear writes Y only, anything
-                // else writes Y and X pairs.
-                bWriter.Write((int)(c.ScaleType));
-                // точек в кривой
-                bWriter.Write(c.Points.Count);
-                // диапазон кривой
-                bWriter.Write((float)c.Points.Min(p => p.X));
-                // The per-curve range follows the shared range above, with Y again after X.
-                bWriter.Write((float)c.Points.Max(p => p.X));
-                bWriter.Write((float)c.Points.Min(p => p.Y));
-                bWriter.Write((float)c.Points.Max(p => p.Y));
-                // ? шаг ?
-                bWriter.Write((float)c.MatchTag.stepx);
-                // Each float is preceded by a two-character marker. A non-linear curve carries its
-                // X explicitly because Y alone cannot place it.
-                for (int i = 0; i < c.Points.Count; i++) {
-                    if (c.ScaleType == ScaleType.Linear) {
-                        bWriter.Write("\u0001\u0001".ToCharArray());
-                        bWriter.Write((float)c.Points[i].Y);
+                    Curve c = curves[iii];
+                    bWriter.Write("K\u0001@".ToCharArray());
+                    // Here the prefix comes first and the padding is applied afterwards, so the label
+                    // field is 82 characters including the prefix.
+                    bWriter.Write(TextCodec.Encode(("Р\u0001" + c.Label).PadRight(82).ToCharArray(0, 82)));
+                    bWriter.Write(" \u0001".ToCharArray());
+                    // The scale type decides the sample layout below: linear writes Y only, anything
+                    // else writes Y and X pairs.
+                    bWriter.Write((int)(c.ScaleType));
+                    // точек в кривой
+                    bWriter.Write(c.Points.Count);
+                    // диапазон кривой
+                    bWriter.Write((float)c.Points.Min(p => p.X));
+                    // The per-curve range follows the shared range above, with Y again after X.
+                    bWriter.Write((float)c.Points.Max(p => p.X));
+                    bWriter.Write((float)c.Points.Min(p => p.Y));
+                    bWriter.Write((float)c.Points.Max(p => p.Y));
+                    // ? шаг ?
+                    bWriter.Write((float)c.MatchTag.stepx);
+                    // Each float is preceded by a two-character marker. A non-linear curve carries its
+                    // X explicitly because Y alone cannot place it.
+                    for (int i = 0; i < c.Points.Count; i++) {
+                        if (c.ScaleType == ScaleType.Linear) {
+                            bWriter.Write("\u0001\u0001".ToCharArray());
+                            bWriter.Write((float)c.Points[i].Y);
+                        }
+                        else {
+                            bWriter.Write("\u0001\u0001".ToCharArray());
+                            bWriter.Write((float)c.Points[i].Y);
+                            bWriter.Write("\u0001\u0001".ToCharArray());
+                            bWriter.Write((float)c.Points[i].X);
+                        }
+                    }
+                    // Every curve except the last is followed by a separator for the next record. The
+                    // last one ends the file with a terminator instead.
+                    if (iii != (curves.Length - 1)) {
+                        // не последняя кривая
+                        bWriter.Write("K\u0001%  ".ToCharArray());
                     }
                     else {
-                        bWriter.Write("\u0001\u0001".ToCharArray());
-                        bWriter.Write((float)c.Points[i].Y);
-                        bWriter.Write("\u0001\u0001".ToCharArray());
-                        bWriter.Write((float)c.Points[i].X);
+                        // последняя кривая
+                        bWriter.Write("STYLO".ToCharArray());
                     }
                 }
-                // Every curve except the last is followed by a separator for the next record. The
-                // last one ends the file with a terminator instead.
-                if (iii != (curves.Length - 1)) {
-                    // не последняя кривая
-                    bWriter.Write("K\u0001%  ".ToCharArray());
-                }
-                else {
-                    // последняя кривая
-                    bWriter.Write("STYLO".ToCharArray());
-                }
             }
-            bWriter.Close(); fStream.Close();
         }
 
         private void OnSavePartBNF(object sender, RoutedEventArgs e)
@@ -163,8 +165,8 @@ namespace iFrund
                     var sampleTime = string.Empty;
                     var headers = new Dictionary<string, string>();
 
-                    // Block count by channel count: 1 gives 10; 3 gives 11+1+2 = 14; 7 gives 27;
-                    // 12 gives 39+2*3 = 45; 22 gives 40+12*3 = 76; 102 gives 60+92*3 = 336.
+                    // Block count by channel count from the table: 1 gives 10; 3 gives 11+1+2 = 14;
+                    // 7 gives 27; 12 gives 39+2*3 = 45. It is raised below to hold every field.
                     int nHeaderBlocks = 10; // NUM_HEADER_BLOCKS Зарезервированный параметр блока заголовка
                     if (curves.Length > 1 && curves.Length < 7)
                     {
@@ -224,6 +226,9 @@ namespace iFrund
                         nHeaderBlocks = 59 + (curves.Length - 10) * 3;
                     else if (curves.Length >= 102)
                         nHeaderBlocks = 60 + (curves.Length - 10) * 3;
+                    // 27 common fields and 13 per channel, four 128-byte fields to a 512-byte block:
+                    // the samples written after the blocks must not overwrite the last fields.
+                    nHeaderBlocks = Math.Max(nHeaderBlocks, (27 + 13 * curves.Length + 3) / 4);
 
                     headers.Add("FORMAT", "BINARY"); // Формат файла
                     // Each header field is 128 bytes and a block is 512 bytes, so NUM_PARAMS is
@@ -236,10 +241,10 @@ namespace iFrund
                     headers.Add("OPERATION", "QanTiM"); // Тип операции
                     headers.Add("INT_FULL_SCALE", "32752"); // Количество бит АЦП
                     headers.Add("BYPASS_FILTER", "0"); // Фильтр весов
-                    // Spacing is the span divided by the point count, e.g. X from 0 to 10 over
-                    // 1000 points gives 0.01. Only the first curve is used, so FRAMES and DELTA_T
-                    // assume all channels share its sampling.
-                    var deltaT = (float)((first.XMax - first.XMin) / first.Points.Count);
+                    // Spacing is the span divided by the intervals between points, e.g. X from 0
+                    // to 10 over 1001 points gives 0.01. Only the first curve is used, so FRAMES
+                    // and DELTA_T assume all channels share its sampling.
+                    var deltaT = (float)((first.XMax - first.XMin) / (first.Points.Count - 1));
                     // Decimal numbers are written with a comma separator, regardless of the
                     // culture ToString used.
                     headers.Add("DELTA_T", deltaT.ToString().Replace('.', ','));
@@ -424,6 +429,8 @@ namespace iFrund
                     nHeaderBlocks = 59 + (curves.Length - 10) * 3;
                 else if (curves.Length >= 102)
                     nHeaderBlocks = 60 + (curves.Length - 10) * 3;
+                // The same block count as the binary export: every field must fit.
+                nHeaderBlocks = Math.Max(nHeaderBlocks, (27 + 13 * curves.Length + 3) / 4);
 
                 headers.Add("FORMAT", "BINARY"); // Формат файла
                 headers.Add("NUM_HEADER_BLOCKS", nHeaderBlocks.ToString()); // Зарезервированный параметр блока заголовка
@@ -434,7 +441,7 @@ namespace iFrund
                 headers.Add("OPERATION", "QanTiM"); // Тип операции
                 headers.Add("INT_FULL_SCALE", "32752"); // Количество бит АЦП
                 headers.Add("BYPASS_FILTER", "0"); // Фильтр весов
-                var deltaT = (float)((first.XMax - first.XMin) / first.Points.Count);
+                var deltaT = (float)((first.XMax - first.XMin) / (first.Points.Count - 1));
                 headers.Add("DELTA_T", deltaT.ToString().Replace('.', ','));
                 headers.Add("CHANNELS", curves.Length.ToString()); // Количество каналов данных
                 headers.Add("FRAMES", first.Points.Count.ToString()); // Количество данных на канал
