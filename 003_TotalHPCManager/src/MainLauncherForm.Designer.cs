@@ -230,7 +230,7 @@ namespace TotalHPCManager
             this.OpenFolderDialogButton.TabIndex = 5;
             this.OpenFolderDialogButton.Text = "...";
             this.OpenFolderDialogButton.UseVisualStyleBackColor = true;
-            this.OpenFolderDialogButton.Click += new System.EventHandler(this.OpenFileDialogButton_Click);
+            this.OpenFolderDialogButton.Click += new System.EventHandler(this.OpenFolderDialogButton_Click);
             // 
             // PathToModelTextBox
             // 
@@ -332,7 +332,7 @@ namespace TotalHPCManager
             this.OpenFileDialogButton.TabIndex = 14;
             this.OpenFileDialogButton.Text = "...";
             this.OpenFileDialogButton.UseVisualStyleBackColor = true;
-            this.OpenFileDialogButton.Click += new System.EventHandler(this.OpenFileDialogButton_Click_1);
+            this.OpenFileDialogButton.Click += new System.EventHandler(this.OpenFileDialogButton_Click);
             // 
             // AuthButton
             // 

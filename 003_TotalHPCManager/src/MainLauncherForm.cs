@@ -28,7 +28,7 @@ namespace TotalHPCManager
         private bool AutoStart = false;
         
         // Объекты через которые работаем с кластером
-        private IScheduler scheduler = (IScheduler)new Scheduler();
+        private IScheduler scheduler = new Scheduler();
         private ISchedulerCollection nodes = null;
         private ISchedulerCollection tasks = null;
         private IFilterCollection filters = null;
@@ -51,17 +51,12 @@ namespace TotalHPCManager
             Password = AuthForm.Password;
 
             CommandLine = Environment.GetCommandLineArgs();
-            string key = "-n";
-            string value = "";
-            value = GetCommandLineParam(key);
             // A missing or non-numeric -n leaves RequiredCores at 0.
-            int.TryParse(value, out RequiredCores);
+            int.TryParse(GetCommandLineParam("-n"), out RequiredCores);
             
-            key = "-model";
-            PathToModels = GetCommandLineParam(key);
+            PathToModels = GetCommandLineParam("-model");
             
-            key = "-e";
-            PathToProgram = GetCommandLineParam(key);
+            PathToProgram = GetCommandLineParam("-e");
             
             // -s is only a flag and takes no value.
             AutoStart = CommandLineContains("-s");
@@ -294,7 +289,7 @@ namespace TotalHPCManager
         }
         private delegate void UpdateTaskStatusDelegate(string newText);
 
-        private void OpenFileDialogButton_Click(object sender, EventArgs e)
+        private void OpenFolderDialogButton_Click(object sender, EventArgs e)
         {
             folderBrowserDialog1.ShowDialog();
             if (folderBrowserDialog1.SelectedPath.Length != 0)
@@ -317,7 +312,7 @@ namespace TotalHPCManager
             }
         }
 
-        private void OpenFileDialogButton_Click_1(object sender, EventArgs e)
+        private void OpenFileDialogButton_Click(object sender, EventArgs e)
         {
             openFileDialog1.ShowDialog();
             if (openFileDialog1.FileName.Length != 0)
@@ -367,11 +362,11 @@ namespace TotalHPCManager
         {
             try
             {
-                Process somePerosses = new Process();
-                somePerosses.StartInfo.FileName = "Notepad";
-                somePerosses.StartInfo.Arguments = StdOutFile;
-                somePerosses.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
-                somePerosses.Start();
+                Process someProcess = new Process();
+                someProcess.StartInfo.FileName = "Notepad";
+                someProcess.StartInfo.Arguments = StdOutFile;
+                someProcess.StartInfo.WindowStyle = ProcessWindowStyle.Maximized;
+                someProcess.Start();
             }
             catch (Exception ex)
             {
