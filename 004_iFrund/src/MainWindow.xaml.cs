@@ -3,30 +3,9 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using LahTa;
-using ZedGraph;
-using System.Windows.Media;
-using System.Text;
 using System.Collections.Generic;
-using Drawing = System.Drawing;
 using System.ComponentModel;
-using timing;
-using System.Windows.Threading;
-using System.Windows.Input;
-using System.Windows.Media.Animation;
-using System.Reflection.Emit;
-using System.Windows.Interop;
-using System.IO.Ports;
-using System.Net.Sockets;
-using System.Windows.Controls;
-using System.Data;
 using MyControls;
-using System.Windows.Threading;
-using System.Security.Cryptography;
-using Microsoft.Win32;
-using System.Windows.Input.StylusPlugIns;
-using System.Windows.Resources;
-using iFrund.Properties;
-using System.Windows.Media.Media3D;
 
 namespace iFrund
 {
@@ -48,7 +27,6 @@ namespace iFrund
             using (BinaryWriter bWriter = new BinaryWriter(fStream))
             {
 
-                byte[] vs = new byte[100];
                 // BinaryWriter.Write(char[]) writes the characters with no length prefix, unlike
                 // Write(string), so these tags go out as raw bytes.
                 bWriter.Write("K\u0001%".ToCharArray());
@@ -60,11 +38,10 @@ namespace iFrund
                 for (int i = 0; i < which.Length; i++) {
                     curves[i] = GetCurve(which[i]);
                 }
-                // The loop variable is iii because i is taken by the inner sample loop.
-                for (int iii = 0; iii < curves.Length; iii++) {
+                for (int iCurve = 0; iCurve < curves.Length; iCurve++) {
                     // для каждой кривой
-                    bWriter.Write((int)2);
-                    bWriter.Write((int)1);
+                    bWriter.Write(2);
+                    bWriter.Write(1);
                     // These four values span all exported curves, not only the current one, so every
                     // curve record repeats the same overall box. Min and Max throw on a curve with no
                     // points.
@@ -73,7 +50,7 @@ namespace iFrund
                     bWriter.Write((float)curves.Min(d => d.Points.Min(a => a.Y)));
                     bWriter.Write((float)curves.Max(d => d.Points.Max(a => a.Y)));
                     try {
-                        bWriter.Write(TextCodec.Encode(("\u0001Р" + ChartData[which[iii].FileIndex].Series[which[iii].GraphIndex].Title.PadRight(80)).ToCharArray(0, 82)));
+                        bWriter.Write(TextCodec.Encode(("\u0001Р" + ChartData[which[iCurve].FileIndex].Series[which[iCurve].GraphIndex].Title.PadRight(80)).ToCharArray(0, 82)));
                     }
                     catch {
                         bWriter.Write(TextCodec.Encode(("\u0001Р" + GetTitle(which).PadRight(80)).ToCharArray(0, 82)));
@@ -82,10 +59,10 @@ namespace iFrund
                     bWriter.Write(TextCodec.Encode((" ".PadRight(82)).ToCharArray()));
                     // Axis names get the same 2-character prefix and are padded to 32, so each field
                     // is exactly 34 characters.
-                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetXAxis(which[iii]).PadRight(32)).ToCharArray(0, 34)));
-                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetYAxis(which[iii]).PadRight(32)).ToCharArray(0, 34)));
+                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetXAxis(which[iCurve]).PadRight(32)).ToCharArray(0, 34)));
+                    bWriter.Write(TextCodec.Encode(("\u0001Р" + GetYAxis(which[iCurve]).PadRight(32)).ToCharArray(0, 34)));
 
-                    Curve c = curves[iii];
+                    Curve c = curves[iCurve];
                     bWriter.Write("K\u0001@".ToCharArray());
                     // Here the prefix comes first and the padding is applied afterwards, so the label
                     // field is 82 characters including the prefix.
@@ -120,7 +97,7 @@ namespace iFrund
                     }
                     // Every curve except the last is followed by a separator for the next record. The
                     // last one ends the file with a terminator instead.
-                    if (iii != (curves.Length - 1)) {
+                    if (iCurve != (curves.Length - 1)) {
                         // не последняя кривая
                         bWriter.Write("K\u0001%  ".ToCharArray());
                     }
@@ -161,8 +138,6 @@ namespace iFrund
                 // страница 64
                 using (var writer = new BinaryWriter(new FileStream(sFileName, FileMode.Create)))
                 {
-                    var sampleDate = string.Empty;
-                    var sampleTime = string.Empty;
                     var headers = new Dictionary<string, string>();
 
                     // Block count by channel count from the table: 1 gives 10; 3 gives 11+1+2 = 14;
@@ -323,8 +298,7 @@ namespace iFrund
                         {
                             var value = curve.Points[j].Y / channelScales[jj];
                             // запись дискретизированного значения
-                            var temp = (short)value;
-                            writer.Write(temp);
+                            writer.Write((short)value);
                         }
                     }
                     writer.Close();
@@ -366,8 +340,6 @@ namespace iFrund
             // сттраница 64
             using (var writer = new StreamWriter(new FileStream(sFileName, FileMode.Create)))
             {
-                var sampleDate = string.Empty;
-                var sampleTime = string.Empty;
                 var headers = new Dictionary<string, string>();
 
                 int nHeaderBlocks = 10; // NUM_HEADER_BLOCKS Зарезервированный параметр блока заголовка
@@ -519,8 +491,7 @@ namespace iFrund
                         // by spaces.
                         var value = curve.Points[j].Y / channelScales[jj];
                         // запись дискретизированного значения
-                        var temp = (short)value;
-                        writer.Write(temp + " ");
+                        writer.Write((short)value + " ");
                     }
                     writer.WriteLine();
                 }
